@@ -60,46 +60,36 @@ namespace WindowsApplication1.Tests
 			Assert.IsTrue(desktopShown);
 		}
 
+		// Each opener, clicked after the window was closed, shows a new default instance at its place.
+		private static void AssertOpensAgain(Func<Form> window, Point location, params Control[] openers)
+		{
+			foreach (Control opener in openers)
+			{
+				Form closed = window();
+				closed.Close();
+				Click(opener);
+				Assert.AreNotSame(closed, window(), opener.Name);
+				Assert.IsTrue(window().Visible, opener.Name);
+				Assert.AreEqual(location, window().Location, opener.Name);
+			}
+		}
+
 		[Test]
 		public void MiniCarteIconAndLabelOpenForm4AgainAfterItWasClosed()
 		{
-			foreach (Control opener in new Control[] { MyProject.Forms.Form2.PictureBox1, MyProject.Forms.Form2.Label2 })
-			{
-				FormView closed = MyProject.Forms.Form4;
-				closed.Close();
-				Click(opener);
-				Assert.AreNotSame(closed, MyProject.Forms.Form4, opener.Name);
-				Assert.IsTrue(MyProject.Forms.Form4.Visible, opener.Name);
-				Assert.AreEqual(new Point(Screen.Width / 2, 25), MyProject.Forms.Form4.Location, opener.Name);
-			}
+			AssertOpensAgain(() => MyProject.Forms.Form4, new Point(Screen.Width / 2, 25), MyProject.Forms.Form2.PictureBox1, MyProject.Forms.Form2.Label2);
 		}
 
 		[Test]
 		public void LyokoIconAndLabelOpenForm3AgainAfterItWasClosed()
 		{
-			foreach (Control opener in new Control[] { MyProject.Forms.Form2.PictureBox4, MyProject.Forms.Form2.Label3 })
-			{
-				Form3 closed = MyProject.Forms.Form3;
-				closed.Close();
-				Click(opener);
-				Assert.AreNotSame(closed, MyProject.Forms.Form3, opener.Name);
-				Assert.IsTrue(MyProject.Forms.Form3.Visible, opener.Name);
-				Assert.AreEqual(new Point(50, Screen.Height - 680), MyProject.Forms.Form3.Location, opener.Name);
-			}
+			AssertOpensAgain(() => MyProject.Forms.Form3, new Point(50, Screen.Height - 680), MyProject.Forms.Form2.PictureBox4, MyProject.Forms.Form2.Label3);
 		}
 
 		[Test]
 		public void DockIconAndLabelOpenForm5AgainAfterItWasClosed()
 		{
-			foreach (Control opener in new Control[] { MyProject.Forms.Form2.PictureBox7, MyProject.Forms.Form2.Label6 })
-			{
-				Form5 closed = MyProject.Forms.Form5;
-				closed.Close();
-				Click(opener);
-				Assert.AreNotSame(closed, MyProject.Forms.Form5, opener.Name);
-				Assert.IsTrue(MyProject.Forms.Form5.Visible, opener.Name);
-				Assert.AreEqual(new Point(75, Screen.Height - 128), MyProject.Forms.Form5.Location, opener.Name);
-			}
+			AssertOpensAgain(() => MyProject.Forms.Form5, new Point(75, Screen.Height - 128), MyProject.Forms.Form2.PictureBox7, MyProject.Forms.Form2.Label6);
 		}
 	}
 }
