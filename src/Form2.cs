@@ -512,8 +512,8 @@ namespace WindowsApplication1
 		private void PictureBox3_Click(object sender, EventArgs e)
 		{
 			System.Diagnostics.Process.Start("Start.vbs", "0");
-			My.MyProject.Forms.Form4.Top = My.MyProject.Computer.Screen.Bounds.Width - 630;
-			My.MyProject.Forms.Form4.Left = My.MyProject.Computer.Screen.Bounds.Height - 300;
+			My.MyProject.Forms.Form4.Top = My.MyProject.Computer.Screen.Bounds.Height - 630;
+			My.MyProject.Forms.Form4.Left = My.MyProject.Computer.Screen.Bounds.Width - 300;
 			My.MyProject.Forms.Form3.Timer1.Enabled = true;
 			My.MyProject.Forms.Form3.Timer1.Start();
 			My.MyProject.Forms.Form3.PictureBox1.ImageLocation = "Closing.jpg";
@@ -602,6 +602,7 @@ namespace WindowsApplication1
 			LinearGradientBrush pinceau;
 			pinceau = new LinearGradientBrush(new Rectangle(cornerX, cornerY, My.MyProject.Computer.Screen.Bounds.Width, My.MyProject.Computer.Screen.Bounds.Height), System.Drawing.Color.RoyalBlue, System.Drawing.Color.DodgerBlue, LinearGradientMode.Horizontal);
 			e.Graphics.FillRectangle(pinceau, new Rectangle(0, 0, My.MyProject.Computer.Screen.Bounds.Width, My.MyProject.Computer.Screen.Bounds.Height));
+			pinceau.Dispose();
 		}
 	}
 }

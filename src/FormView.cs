@@ -352,9 +352,9 @@ namespace WindowsApplication1
 
 		private void Timer2_Tick(object sender, EventArgs e)
 		{
-			// Each tick rolls the window up by 20 pixels. From the designed height of 381 it takes
-			// 19 ticks to reach 1 pixel, which ends the roll-up.
-			this.Height -= 20;
+			// Each tick rolls the window up by 20 pixels, down to the 20-pixel strip that holds the
+			// labels. From the designed height of 381 it takes 19 ticks to reach it, which ends the roll-up.
+			this.Height = Math.Max(this.Height - 20, 20);
 			if (this.Height <= 20)
 			{
 				this.Timer2.Stop();
@@ -373,8 +373,8 @@ namespace WindowsApplication1
 		private void Timer3_Tick(object sender, EventArgs e)
 		{
 			this.Height += 20;
-			// Unrolling stops at 240 or more, not at the designed 381. Starting from 1 pixel it
-			// takes 12 ticks to reach 241.
+			// Unrolling stops at 240 or more, not at the designed 381. Starting from 20 pixels it
+			// takes 11 ticks to reach 240.
 			if (this.Height >= 0xf0)
 			{
 				this.BackgroundImageLayout = ImageLayout.Stretch;

@@ -56,8 +56,7 @@ namespace WindowsApplication1.Tests
 			Assert.IsFalse(miniCarte.Label2.Enabled);
 			Assert.IsTrue(miniCarte.Label3.Enabled);
 			Assert.IsTrue(PumpUntil(() => !miniCarte.Timer2.Enabled));
-			Assert.LessOrEqual(miniCarte.Height, 20);
-			Assert.Greater(miniCarte.Height, 0);
+			Assert.AreEqual(20, miniCarte.Height, "the roll-up ends at the strip that holds Label3");
 
 			Click(miniCarte.Label3);
 			Assert.IsFalse(miniCarte.Label2.Enabled);

@@ -65,8 +65,8 @@ namespace WindowsApplication1.Tests
 			Click(MyProject.Forms.Form2.PictureBox3);
 
 			Assert.IsTrue(PumpUntil(() => StartVbsArguments == "0\n"), "Start.vbs got: " + StartVbsArguments);
-			Assert.AreEqual(Screen.Width - 630, MyProject.Forms.Form4.Top);
-			Assert.AreEqual(Screen.Height - 300, MyProject.Forms.Form4.Left);
+			Assert.AreEqual(Screen.Height - 630, MyProject.Forms.Form4.Top);
+			Assert.AreEqual(Screen.Width - 300, MyProject.Forms.Form4.Left);
 			Assert.AreEqual("Closing.jpg", lyoko.PictureBox1.ImageLocation);
 			using (Image closing = Image.FromFile("Closing.jpg"))
 			{
