@@ -20,8 +20,8 @@ namespace WindowsApplication1
 		{
 			// Only presses on the form's own surface record a grab point. Presses on child
 			// controls go to those controls and do not start a drag.
-			this.MouseDown += Deplcaement;
-			this.MouseMove += Deplcamenet2;
+			this.MouseDown += DebutDeplacement;
+			this.MouseMove += Deplacement;
 
 			this.InitializeComponent();
 		}
@@ -37,7 +37,7 @@ namespace WindowsApplication1
 			base.Dispose(disposing);
 		}
 
-		private void Deplcaement(object sender, MouseEventArgs e)
+		private void DebutDeplacement(object sender, MouseEventArgs e)
 		{
 			// The checked casts throw OverflowException if a coordinate falls outside the short
 			// range. Client coordinates of a form this size stay well inside it.
@@ -309,7 +309,7 @@ namespace WindowsApplication1
 			}
 		}
 
-		private void Deplcamenet2(object sender, MouseEventArgs e)
+		private void Deplacement(object sender, MouseEventArgs e)
 		{
 			if (e.Button != MouseButtons.Left)
 				return;
