@@ -14,9 +14,8 @@ namespace WindowsApplication1
 		private short DepartX;
 		private short DepartY;
 
-		// Methods
 		[DebuggerNonUserCode()]
-		public FormView() : base()
+		public FormView()
 		{
 			// Only presses on the form's own surface record a grab point. Presses on child
 			// controls go to those controls and do not start a drag.
@@ -49,7 +48,7 @@ namespace WindowsApplication1
 		private void InitializeComponent()
 		{
 			this.components = new Container();
-			ListViewItem value = new ListViewItem("Disponible dans les versions à suivre ...");
+			ListViewItem listViewItem1 = new ListViewItem("Disponible dans les versions à suivre ...");
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(FormView));
 			this.Label1 = new Label();
 			this.Timer1 = new Timer(this.components);
@@ -62,64 +61,40 @@ namespace WindowsApplication1
 			base.SuspendLayout();
 			this.Label1.AutoSize = true;
 			this.Label1.BackColor = Color.Transparent;
-			Label label = this.Label1;
-			Point point = new Point(307, 5);
-			label.Location = point;
+			this.Label1.Location = new Point(307, 5);
 			this.Label1.Name = "Label1";
-			Label label2 = this.Label1;
-			Size size = new Size(0x10, 13);
-			label2.Size = size;
+			this.Label1.Size = new Size(16, 13);
 			this.Label1.TabIndex = 2;
 			this.Label1.Text = "   ";
 			this.Timer1.Interval = 1;
 			this.Label2.AutoSize = true;
 			this.Label2.BackColor = Color.Transparent;
-			Label label3 = this.Label2;
-			point = new Point(0x114, 6);
-			label3.Location = point;
+			this.Label2.Location = new Point(276, 6);
 			this.Label2.Name = "Label2";
-			Label label4 = this.Label2;
-			size = new Size(0x10, 13);
-			label4.Size = size;
+			this.Label2.Size = new Size(16, 13);
 			this.Label2.TabIndex = 3;
 			this.Label2.Text = "   ";
 			this.Timer2.Interval = 1;
 			this.Label3.AutoSize = true;
 			this.Label3.BackColor = Color.Transparent;
-			Label label5 = this.Label3;
-			point = new Point(0x11e, 5);
-			label5.Location = point;
+			this.Label3.Location = new Point(286, 5);
 			this.Label3.Name = "Label3";
-			Label label6 = this.Label3;
-			size = new Size(0x10, 13);
-			label6.Size = size;
+			this.Label3.Size = new Size(16, 13);
 			this.Label3.TabIndex = 4;
 			this.Label3.Text = "   ";
 			this.Timer3.Interval = 1;
-			ListView.ListViewItemCollection items = this.ListView1.Items;
-			ListViewItem[] range = new ListViewItem[] {
-            value
-        };
-			items.AddRange(range);
-			ListView view = this.ListView1;
-			point = new Point(2, 20);
-			view.Location = point;
+			this.ListView1.Items.AddRange(new ListViewItem[] { listViewItem1 });
+			this.ListView1.Location = new Point(2, 20);
 			this.ListView1.Name = "ListView1";
-			ListView view2 = this.ListView1;
-			size = new Size(0x278, 0x165);
-			view2.Size = size;
+			this.ListView1.Size = new Size(632, 357);
 			this.ListView1.TabIndex = 5;
 			this.ListView1.UseCompatibleStateImageBehavior = false;
 			this.ListView1.View = View.SmallIcon;
 			this.Label4.AutoSize = true;
 			this.Label4.BackColor = Color.Transparent;
-			Label label7 = this.Label4;
-			point = new Point(0x24c, 5);
-			label7.Location = point;
+			this.Label4.Location = new Point(588, 5);
 			this.Label4.Name = "Label4";
-			Label label8 = this.Label4;
-			size = new Size(0x2e, 13);
-			label8.Size = size;
+			this.Label4.Size = new Size(46, 13);
 			this.Label4.TabIndex = 6;
 			this.Label4.Text = "             ";
 
@@ -128,8 +103,7 @@ namespace WindowsApplication1
 			this.BackColor = Color.DodgerBlue;
 			this.BackgroundImage = (Image)resources.GetObject("$this.BackgroundImage");
 			this.BackgroundImageLayout = ImageLayout.None;
-			Size size2 = new Size(0x27e, 0x17d);
-			this.ClientSize = size2;
+			this.ClientSize = new Size(638, 381);
 			this.ControlBox = false;
 			this.Controls.Add(this.Label4);
 			this.Controls.Add(this.ListView1);
@@ -375,7 +349,7 @@ namespace WindowsApplication1
 			this.Height += 20;
 			// Unrolling stops at 240 or more, not at the designed 381. Starting from 20 pixels it
 			// takes 11 ticks to reach 240.
-			if (this.Height >= 0xf0)
+			if (this.Height >= 240)
 			{
 				this.BackgroundImageLayout = ImageLayout.Stretch;
 				this.Label2.Enabled = true;
