@@ -132,15 +132,13 @@ namespace WindowsApplication1
 			{
 				// The old control is unhooked before the new one is hooked. This keeps a handler
 				// from being attached twice or left on a replaced control.
-				EventHandler handler = new EventHandler(this.Label1_Click);
-
 				if (this._Label1 != null)
-					this._Label1.Click -= handler;
+					this._Label1.Click -= this.Label1_Click;
 
 				this._Label1 = value;
 
 				if (this._Label1 != null)
-					this._Label1.Click += handler;
+					this._Label1.Click += this.Label1_Click;
 			}
 		}
 
@@ -153,15 +151,13 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler handler = new EventHandler(this.Timer1_Tick);
-
 				if (this._Timer1 != null)
-					this._Timer1.Tick -= handler;
+					this._Timer1.Tick -= this.Timer1_Tick;
 
 				this._Timer1 = value;
 
 				if (this._Timer1 != null)
-					this._Timer1.Tick += handler;
+					this._Timer1.Tick += this.Timer1_Tick;
 			}
 		}
 
@@ -174,15 +170,13 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler handler = new EventHandler(this.Label2_Click);
-
 				if (this._Label2 != null)
-					this._Label2.Click -= handler;
+					this._Label2.Click -= this.Label2_Click;
 
 				this._Label2 = value;
 
 				if (this._Label2 != null)
-					this._Label2.Click += handler;
+					this._Label2.Click += this.Label2_Click;
 			}
 		}
 
@@ -195,15 +189,13 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler handler = new EventHandler(this.Timer2_Tick);
-
 				if (this._Timer2 != null)
-					this._Timer2.Tick -= handler;
+					this._Timer2.Tick -= this.Timer2_Tick;
 
 				this._Timer2 = value;
 
 				if (this._Timer2 != null)
-					this._Timer2.Tick += handler;
+					this._Timer2.Tick += this.Timer2_Tick;
 			}
 		}
 
@@ -216,15 +208,13 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler handler = new EventHandler(this.Label3_Click);
-
 				if (this._Label3 != null)
-					this._Label3.Click -= handler;
+					this._Label3.Click -= this.Label3_Click;
 
 				this._Label3 = value;
 
 				if (this._Label3 != null)
-					this._Label3.Click += handler;
+					this._Label3.Click += this.Label3_Click;
 			}
 		}
 
@@ -237,15 +227,13 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler handler = new EventHandler(this.Timer3_Tick);
-
 				if (this._Timer3 != null)
-					this._Timer3.Tick -= handler;
+					this._Timer3.Tick -= this.Timer3_Tick;
 
 				this._Timer3 = value;
 
 				if (this._Timer3 != null)
-					this._Timer3.Tick += handler;
+					this._Timer3.Tick += this.Timer3_Tick;
 			}
 		}
 
@@ -271,15 +259,13 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler handler = new EventHandler(this.Label4_Click);
-
 				if (this._Label4 != null)
-					this._Label4.Click -= handler;
+					this._Label4.Click -= this.Label4_Click;
 
 				this._Label4 = value;
 
 				if (this._Label4 != null)
-					this._Label4.Click += handler;
+					this._Label4.Click += this.Label4_Click;
 			}
 		}
 
