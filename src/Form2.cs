@@ -597,10 +597,7 @@ namespace WindowsApplication1
 
 		private void Degrad(object sender, PaintEventArgs e)
 		{
-			int cornerX = 0;
-			int cornerY = 0;
-			LinearGradientBrush pinceau;
-			pinceau = new LinearGradientBrush(new Rectangle(cornerX, cornerY, My.MyProject.Computer.Screen.Bounds.Width, My.MyProject.Computer.Screen.Bounds.Height), System.Drawing.Color.RoyalBlue, System.Drawing.Color.DodgerBlue, LinearGradientMode.Horizontal);
+			LinearGradientBrush pinceau = new LinearGradientBrush(new Rectangle(0, 0, My.MyProject.Computer.Screen.Bounds.Width, My.MyProject.Computer.Screen.Bounds.Height), System.Drawing.Color.RoyalBlue, System.Drawing.Color.DodgerBlue, LinearGradientMode.Horizontal);
 			e.Graphics.FillRectangle(pinceau, new Rectangle(0, 0, My.MyProject.Computer.Screen.Bounds.Width, My.MyProject.Computer.Screen.Bounds.Height));
 			pinceau.Dispose();
 		}
